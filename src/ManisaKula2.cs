@@ -57,11 +57,11 @@ namespace CyraRix
                 {
                     ÇözünürlükKontrol(allScreens[0]);
                 }
+                sıfırla();
                 // Program.MusteriNo must be at least 32 characters long, and it is shown as four
                 // groups of eight joined by " - ". A shorter value throws, and the catch below
                 // then skips the rest of the setup.
                 lblMusteriNo.Text = Program.MusteriNo.Substring(0, 8) + " - " + Program.MusteriNo.Substring(8, 8) + " - " + Program.MusteriNo.Substring(16, 8) + " - " + Program.MusteriNo.Substring(24, 8);
-                sıfırla();
 
                 // Only one source runs: either the timer polls the online service, or the serial
                 // port pushes data.
@@ -518,8 +518,6 @@ namespace CyraRix
                         updateForeks();
                     }
 
-                    // Only the serial path checks KayanKap; the timer path always updates the
-                    // advert line.
                     if (!Program.KayanKap)
                     {
                         updateReklam();
@@ -544,7 +542,10 @@ namespace CyraRix
             {
                 updateForeks();
             }
-            updateReklam();
+            if (!Program.KayanKap)
+            {
+                updateReklam();
+            }
             updateGorselReklam();
         }
 
@@ -617,9 +618,10 @@ namespace CyraRix
                     fBig = new Font("Arial", 35, FontStyle.Bold);
                     fMedium = new Font("Arial", 23, FontStyle.Bold);
                     fPipi = new Font("Arial", 16, FontStyle.Bold);
-                    // The pbOns margin is copied to every arrow box at the end of this method.
+                    // The pbOns and lblOns margins are copied to every arrow box and rate label at
+                    // the end of this method.
                     pbOns.Margin = new Padding(0, 25, 0, 0);
-                    lblEuro.Margin = new Padding(0, 0, 0, 21);
+                    lblOns.Margin = new Padding(0, 0, 0, 21);
                     fReklam = new Font("Arial", 35, FontStyle.Bold);
                     break;
                 case 864:

@@ -135,7 +135,7 @@ namespace CyraRix
                 // Keys are written only when the file is missing, so defaults added here reach
                 // fresh installs only. With these defaults Baslangic "24" opens İstSultanbeyli,
                 // and EkranNo "2" becomes 1 after the subtraction below.
-                if (!File.Exists("./app.ini"))
+                if (!File.Exists(Application.StartupPath.Replace(@"\", @"" + Path.DirectorySeparatorChar) + @"" + Path.DirectorySeparatorChar + "app.ini"))
                 {
                     // File.Create returns an open stream, and closing it releases the file before
                     // INIUtility writes to it.
@@ -212,7 +212,7 @@ namespace CyraRix
                     }
                     catch (Exception)
                     {
-                        AnaEkran = false;
+                        Hata = false;
                     }
 
                     try

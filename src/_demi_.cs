@@ -171,7 +171,7 @@ namespace CyraRix
                 {
                     String[] EtiketData = Data[1].Split('*');
 
-                    for (int i = 0; i < EtiketData.Length; i++)
+                    for (int i = 0; i < EtiketData.Length - 1; i++)
                     {
                         // A '.' becomes ',' before parsing, so this relies on a culture whose
                         // decimal separator is a comma. Values under 500 are blanked to three
