@@ -26,12 +26,14 @@ namespace CyraRix.Tests
         public const string CustomerNo = "0123456789ABCDEFFEDCBA9876543210";
         private static readonly string feed = Path.GetTempFileName();
 
+        /// <summary>
+        /// A price list of 50 values from 2450 up, each ending in ".00", closed by '*'.
+        /// </summary>
+        public static readonly string Prices = string.Join("*", Enumerable.Range(0, 50).Select(i => (2450 + 80 * i) + ".00")) + "*";
+
         static Env()
         {
-            TcpListener free = new TcpListener(IPAddress.Loopback, 0);
-            free.Start();
-            int port = ((IPEndPoint)free.LocalEndpoint).Port;
-            free.Stop();
+            int port = FreePort();
             Server = "http://127.0.0.1:" + port;
             new Thread(() => KurSunucu.Program.Main(new[] { port.ToString(), feed })) { IsBackground = true }.Start();
             for (int i = 0; i < 100; i++)
@@ -46,6 +48,15 @@ namespace CyraRix.Tests
                     Thread.Sleep(100);
                 }
             }
+        }
+
+        public static int FreePort()
+        {
+            TcpListener free = new TcpListener(IPAddress.Loopback, 0);
+            free.Start();
+            int port = ((IPEndPoint)free.LocalEndpoint).Port;
+            free.Stop();
+            return port;
         }
 
         /// <summary>
@@ -70,6 +81,14 @@ namespace CyraRix.Tests
         }
 
         /// <summary>
+        /// The İzmir board's four rates: USD, EUR, ONS and HAS.
+        /// </summary>
+        public static string IzmirRates()
+        {
+            return Rates(6, "42.51", 15, "49.90", 27, "4320.50", 33, "5901.25");
+        }
+
+        /// <summary>
         /// app.ini of an online board that asks the stand-in, and Program's state as Main leaves it.
         /// </summary>
         public static void Setup(params string[] lines)
@@ -79,7 +98,8 @@ namespace CyraRix.Tests
         }
 
         /// <summary>
-        /// Runs the body on a thread of its own, the way a program's UI thread runs.
+        /// Runs the body on a thread of its own, the way a program's UI thread runs. A body still
+        /// running after two minutes (a message box nobody expected) fails with the open windows.
         /// </summary>
         public static void OnUiThread(Action body)
         {
@@ -91,13 +111,37 @@ namespace CyraRix.Tests
             });
             thread.SetApartmentState(ApartmentState.STA);
             thread.Start();
-            thread.Join();
+            if (!thread.Join(120000))
+            {
+                Form[] open = OpenForms();
+                foreach (Form form in open)
+                    form.BeginInvoke(new Action(form.Close));
+                thread.Join(10000);
+                failure = new TimeoutException("Still open: " + string.Join(" | ", open.Select(f => f.GetType().Name + " " + f.Text + " " + string.Join(" ", f.Controls.Cast<Control>().Select(c => c.Text)))));
+            }
             round++;
             if (failure != null)
                 ExceptionDispatchInfo.Capture(failure).Throw();
         }
 
         private static volatile int round;
+
+        /// <summary>
+        /// Creates a board on a UI thread of its own, shows it when asked (its Load polls the
+        /// feed), runs the body on it and closes it.
+        /// </summary>
+        public static void OnBoard<T>(Func<T> create, bool show, Action<T> body) where T : Form
+        {
+            OnUiThread(() =>
+            {
+                using (T board = create())
+                {
+                    if (show)
+                        board.Show();
+                    body(board);
+                }
+            });
+        }
 
         /// <summary>
         /// Watches from another thread, until the next UI thread ends, for the first visible

@@ -55,7 +55,7 @@ namespace System.Management
                     drive.Values["InterfaceType"] = target.Contains("/usb") ? "USB" : target.Contains("/ata") ? "IDE" : "SCSI";
                     drive.Values["Model"] = Read(Path.Combine(disk, "device/model"));
                     drive.Values["Manufacturer"] = Read(Path.Combine(disk, "device/vendor"));
-                    drive.Values["DeviceID"] = @"\\.\PHYSICALDRIVE" + list.Count;
+                    drive.Values["DeviceID"] = "/dev/" + name;
                     list.Add(drive);
                 }
             }
