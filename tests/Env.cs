@@ -114,8 +114,7 @@ namespace CyraRix.Tests
             if (!thread.Join(120000))
             {
                 Form[] open = OpenForms();
-                foreach (Form form in open)
-                    form.BeginInvoke(new Action(form.Close));
+                CloseAll(open);
                 thread.Join(10000);
                 failure = new TimeoutException("Still open: " + string.Join(" | ", open.Select(f => f.GetType().Name + " " + f.Text + " " + string.Join(" ", f.Controls.Cast<Control>().Select(c => c.Text)))));
             }
@@ -158,14 +157,24 @@ namespace CyraRix.Tests
                     Form form = OpenForms().FirstOrDefault(f => f.GetType().Name == typeName && f.IsHandleCreated && f.Visible);
                     if (form != null)
                     {
-                        form.Invoke(new Action(() => look(form)));
+                        try { form.Invoke(new Action(() => look(form))); }
+                        catch (Exception) { }
                         return;
                     }
                     Thread.Sleep(100);
                 }
-                foreach (Form form in watching == round ? OpenForms() : new Form[0])
-                    form.BeginInvoke(new Action(form.Close));
+                if (watching == round)
+                    CloseAll(OpenForms());
             }) { IsBackground = true }.Start();
+        }
+
+        private static void CloseAll(Form[] forms)
+        {
+            foreach (Form form in forms)
+            {
+                try { form.BeginInvoke(new Action(form.Close)); }
+                catch (Exception) { }
+            }
         }
 
         private static Form[] OpenForms()
