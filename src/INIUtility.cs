@@ -25,7 +25,7 @@ namespace CyraRix
             {
                 string text = line.Trim();
                 if (text.StartsWith("["))
-                    inSection = string.Equals(text, "[" + section + "]", StringComparison.OrdinalIgnoreCase);
+                    inSection = IsSection(text, section);
                 else if (inSection && IsKey(text, key))
                     return text.Substring(text.IndexOf('=') + 1).Trim();
             }
@@ -39,22 +39,19 @@ namespace CyraRix
         public static void Write(string path, string section, string key, string value)
         {
             List<string> lines = new List<string>(File.Exists(path) ? File.ReadAllLines(path) : new string[0]);
-            int i = lines.FindIndex(l => string.Equals(l.Trim(), "[" + section + "]", StringComparison.OrdinalIgnoreCase));
+            int i = lines.FindIndex(l => IsSection(l, section));
             if (i < 0)
             {
                 lines.Add("[" + section + "]");
                 i = lines.Count - 1;
             }
-            for (i++; i < lines.Count && !lines[i].Trim().StartsWith("["); i++)
-            {
-                if (IsKey(lines[i].Trim(), key))
-                {
-                    lines[i] = key + "=" + value;
-                    File.WriteAllLines(path, lines);
-                    return;
-                }
-            }
-            lines.Insert(i, key + "=" + value);
+            i++;
+            while (i < lines.Count && !lines[i].Trim().StartsWith("[") && !IsKey(lines[i].Trim(), key))
+                i++;
+            if (i < lines.Count && IsKey(lines[i].Trim(), key))
+                lines[i] = key + "=" + value;
+            else
+                lines.Insert(i, key + "=" + value);
             File.WriteAllLines(path, lines);
         }
 
@@ -64,8 +61,13 @@ namespace CyraRix
         public static void setSection(string path, string section)
         {
             string[] lines = File.Exists(path) ? File.ReadAllLines(path) : new string[0];
-            if (!Array.Exists(lines, l => string.Equals(l.Trim(), "[" + section + "]", StringComparison.OrdinalIgnoreCase)))
+            if (!Array.Exists(lines, l => IsSection(l, section)))
                 File.AppendAllText(path, "[" + section + "]" + Environment.NewLine);
+        }
+
+        private static bool IsSection(string line, string section)
+        {
+            return string.Equals(line.Trim(), "[" + section + "]", StringComparison.OrdinalIgnoreCase);
         }
 
         private static bool IsKey(string line, string key)
