@@ -73,6 +73,7 @@ namespace CyraRix
                     // designer instance, so DataReceived is attached again here.
                     serialPort1 = new SerialPort(veri._portName, 19200, Parity.None, 8, StopBits.One);
                     serialPort1.DataReceived += new SerialDataReceivedEventHandler(serialPort1_DataReceived);
+                    components.Add(serialPort1);
                     if (Program.ALIX)
                     {
                         serialPort1.Handshake = Handshake.None;
@@ -431,18 +432,23 @@ namespace CyraRix
         }
         private void serialPort1_DataReceived(object sender, SerialDataReceivedEventArgs e)
         {
-            // SerialPort raises DataReceived on a secondary thread, not the UI thread.
+            // SerialPort raises DataReceived on a secondary thread, not the UI thread, so the
+            // board is updated through BeginInvoke.
             // ReadExisting returns only what is buffered, so the 500 ms wait gives the rest of the
             // message time to arrive.
             System.Threading.Thread.Sleep(500);
-            Data = veri.GprsRequest(serialPort1.ReadExisting());
-            updateEtiket();
-            // When Program.KapalıKap is set, only the labels are refreshed, and the rate panel and
-            // arrows stay as they are.
-            if (!Program.KapalıKap)
+            String gelen = serialPort1.ReadExisting();
+            BeginInvoke(new EventHandler(delegate
             {
-                updateForeks();
-            }
+                Data = veri.GprsRequest(gelen);
+                updateEtiket();
+                // When Program.KapalıKap is set, only the labels are refreshed, and the rate panel
+                // and arrows stay as they are.
+                if (!Program.KapalıKap)
+                {
+                    updateForeks();
+                }
+            }));
         }
         private void timer1_Tick(object sender, EventArgs e)
         {

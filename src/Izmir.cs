@@ -87,6 +87,7 @@ namespace CyraRix
                     // opened, so the handler attached on the next line is the one that fires.
                     serialPort1 = new System.IO.Ports.SerialPort(veri._portName, 19200, System.IO.Ports.Parity.None, 8, System.IO.Ports.StopBits.One);
                     serialPort1.DataReceived += new System.IO.Ports.SerialDataReceivedEventHandler(serialPort1_DataReceived);
+                    components.Add(serialPort1);
                     // ALIX runs without handshake; everything else uses RTS/CTS hardware flow
                     // control.
                     if (Program.ALIX)
@@ -155,8 +156,6 @@ namespace CyraRix
                         if (Program.GPRS)
                         {
 
-                            // Invoke moves the label update onto the UI thread, because this
-                            // method can run on the serial port's event thread.
                             lblUsd.Invoke(new EventHandler(delegate
                             {
                                 lblUsd.Text = parserforex[16];
@@ -357,6 +356,7 @@ namespace CyraRix
                         {
                             AcilMesaj am = new AcilMesaj(reklamdata);
                             am.ShowDialog();
+                            am.Dispose();
                         }
                         lblReklam.Text = reklamdata;
 
@@ -390,15 +390,20 @@ namespace CyraRix
             // ReadExisting returns only what is buffered so far. The pause gives the rest of the
             // modem's reply time to arrive.
             Thread.Sleep(500);
-            Data = veri.GprsRequest(serialPort1.ReadExisting());
-            updateEtiket();
-            // KapalıKap suppresses the forex row and KayanKap the scrolling text. Labels and
-            // visual ad always update.
-            if (!Program.KapalıKap)
-                updateForeks();
-            if (!Program.KayanKap)
-                updateReklam();
-            updateGorselReklam();
+            String gelen = serialPort1.ReadExisting();
+            // DataReceived runs on a worker thread, so the board is updated on its own thread.
+            BeginInvoke(new EventHandler(delegate
+            {
+                Data = veri.GprsRequest(gelen);
+                updateEtiket();
+                // KapalıKap suppresses the forex row and KayanKap the scrolling text. Labels and
+                // visual ad always update.
+                if (!Program.KapalıKap)
+                    updateForeks();
+                if (!Program.KayanKap)
+                    updateReklam();
+                updateGorselReklam();
+            }));
         }
         private void timer1_Tick(object sender, EventArgs e)
         {

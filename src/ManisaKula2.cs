@@ -78,6 +78,7 @@ namespace CyraRix
                     // 19200 baud, 8 data bits, no parity and one stop bit.
                     serialPort1 = new System.IO.Ports.SerialPort(veri._portName, 19200, System.IO.Ports.Parity.None, 8, System.IO.Ports.StopBits.One);
                     serialPort1.DataReceived += new System.IO.Ports.SerialDataReceivedEventHandler(this.serialPort1_DataReceived);
+                    components.Add(serialPort1);
                     if (Program.ALIX)
                     {
                         // ALIX 
@@ -184,9 +185,6 @@ namespace CyraRix
                         // comparison index.
                         if (Program.GPRS)
                         {
-                            // Invoke marshals the change to the UI thread, since SerialPort raises
-                            // DataReceived on a worker thread. Called from the timer, it runs
-                            // directly on the UI thread.
                             lblUsd.Invoke(new EventHandler(delegate
                             {
                                 lblUsd.Text = parserforex[16];
@@ -508,22 +506,26 @@ namespace CyraRix
                     serialbuffer += s;
                     System.Threading.Thread.Sleep(100);
                 }
+                // DataReceived runs on a worker thread, so the board is updated on its own thread.
                 if (serialbuffer.Length > 0)
                 {
-                    Data = veri.GprsRequest(serialbuffer);
-                    updateEtiket();
-
-                    if (!Program.KapalıKap)
+                    BeginInvoke(new EventHandler(delegate
                     {
-                        updateForeks();
-                    }
+                        Data = veri.GprsRequest(serialbuffer);
+                        updateEtiket();
 
-                    if (!Program.KayanKap)
-                    {
-                        updateReklam();
-                    }
+                        if (!Program.KapalıKap)
+                        {
+                            updateForeks();
+                        }
 
-                    updateGorselReklam();
+                        if (!Program.KayanKap)
+                        {
+                            updateReklam();
+                        }
+
+                        updateGorselReklam();
+                    }));
 
                 }
             }

@@ -93,7 +93,7 @@ namespace CyraRix
                     {
                         // The created key is reopened writable before writing. The value name must
                         // match the executable file name for the setting to apply to this process.
-                        Registry.CurrentUser.CreateSubKey(@"SOFTWARE\Microsoft\Internet Explorer\MAIN\FeatureControl\FEATURE_BROWSER_EMULATION", RegistryKeyPermissionCheck.ReadWriteSubTree);
+                        Registry.CurrentUser.CreateSubKey(@"SOFTWARE\Microsoft\Internet Explorer\MAIN\FeatureControl\FEATURE_BROWSER_EMULATION", RegistryKeyPermissionCheck.ReadWriteSubTree).Close();
                         onlineCheckKey = Registry.CurrentUser.OpenSubKey(@"SOFTWARE\Microsoft\Internet Explorer\MAIN\FeatureControl\FEATURE_BROWSER_EMULATION", true);
                         onlineCheckKey.SetValue("CyraRix.exe", 8001, RegistryValueKind.DWord);
                         onlineCheckKey.Flush();
@@ -106,7 +106,8 @@ namespace CyraRix
                         // to the version of IE active on the machine.
                         if (Equals(onlineCheckKey.GetValue("CyraRix.exe"), 8001))
                         {
-                            // Do nothing
+                            // Nothing to write
+                            onlineCheckKey.Close();
                         }
                         else
                         {

@@ -98,6 +98,7 @@ namespace CyraRix
                     // bit.
                     serialPort1 = new SerialPort(veri._portName, 19200, Parity.None, 8, StopBits.One);
                     serialPort1.DataReceived += serialPort1_DataReceived;
+                    components.Add(serialPort1);
                     if (Program.ALIX)
                         serialPort1.Handshake = Handshake.None;
                     else
@@ -169,9 +170,6 @@ namespace CyraRix
                         // order. Keep both branches in step when a format changes.
                         if (Program.GPRS)
                         {
-                            // DataReceived runs on a worker thread, so label writes go through
-                            // Invoke. When called from timer1 it is already on the UI thread, and
-                            // Invoke runs the delegate directly.
                             lblUsd.Invoke((EventHandler)delegate
                             {
                                 lblUsd.Text = parserforex[16];
@@ -521,13 +519,13 @@ namespace CyraRix
                     if (reklamdata.CompareTo(Data[2].Replace("<a>",""))!=0)
                     {
                             reklamdata = Data[2].Replace("<a>", "");
-                            // A marked message opens a modal dialog. ShowDialog blocks the caller,
-                            // whether the timer tick or the serial handler, until it is closed, so
-                            // no further updates are processed meanwhile.
+                            // A marked message opens a modal dialog. ShowDialog holds this update,
+                            // from the timer or the port, until it is closed.
                             if (Data[2].Contains("<a>"))
                             {
                                 AcilMesaj am = new AcilMesaj(reklamdata);
                                 am.ShowDialog();
+                                am.Dispose();
                             }
                             lblReklam.Text = reklamdata;
                     }
@@ -697,22 +695,26 @@ namespace CyraRix
                     recived_data = serialPort1.ReadExisting();
                 }
 
-                // Nothing is parsed if the burst read was empty.
+                // Nothing is parsed if the burst read was empty. DataReceived runs on a worker
+                // thread, so the board is updated on its own thread.
                 if (shortData.Length > 0)
                 {
-                    Data = veri.GprsRequest(shortData);
-                    updateEtiket();
-                    // The price and ad-text updates can be turned off by these flags. Labels and
-                    // the video ad always update.
-                    if (!Program.KapalıKap)
+                    BeginInvoke((EventHandler)delegate
                     {
-                        updateForeks();
-                    }
-                    if (!Program.KayanKap)
-                    {
-                        updateReklam();
-                    }
-                    updateGorselReklam();
+                        Data = veri.GprsRequest(shortData);
+                        updateEtiket();
+                        // The price and ad-text updates can be turned off by these flags. Labels
+                        // and the video ad always update.
+                        if (!Program.KapalıKap)
+                        {
+                            updateForeks();
+                        }
+                        if (!Program.KayanKap)
+                        {
+                            updateReklam();
+                        }
+                        updateGorselReklam();
+                    });
                 }
             }
             catch (Exception ex)

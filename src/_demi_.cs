@@ -82,6 +82,7 @@ namespace CyraRix
                     // bit.
                     serialPort1 = new System.IO.Ports.SerialPort(veri._portName, 19200, Parity.None, 8, StopBits.One);
                     serialPort1.DataReceived += new System.IO.Ports.SerialDataReceivedEventHandler(serialPort1_DataReceived);
+                    components.Add(serialPort1);
                     if (Program.ALIX)
                     {
                         serialPort1.Handshake = Handshake.None;
@@ -189,8 +190,7 @@ namespace CyraRix
                         }
                     }
 
-                    // Only the odd fields are shown, so at least 14 are needed. Invoke is required
-                    // because this also runs from the serial thread.
+                    // Only the odd fields are shown, so at least 14 are needed.
                     lblKur1S.Invoke(new EventHandler(delegate { lblKur1S.Text = EtiketData[1]; }));
                     lblKur2S.Invoke(new EventHandler(delegate { lblKur2S.Text = EtiketData[3]; }));
                     lblKur3S.Invoke(new EventHandler(delegate { lblKur3S.Text = EtiketData[5]; }));
@@ -237,21 +237,26 @@ namespace CyraRix
 
         private void serialPort1_DataReceived(object sender, SerialDataReceivedEventArgs e)
         {
-            // DataReceived runs on a thread-pool thread. Waiting lets more of the reply collect in
-            // the buffer, since ReadExisting returns only what has arrived so far.
+            // DataReceived runs on a thread-pool thread, so the board and its queues are updated
+            // on the board's own thread. Waiting lets more of the reply collect in the buffer,
+            // since ReadExisting returns only what has arrived so far.
             System.Threading.Thread.Sleep(500);
-            Data = veri.GprsRequest(serialPort1.ReadExisting());
-            updateEtiket();
-
-            if (!Program.KapalıKap)
+            String gelen = serialPort1.ReadExisting();
+            BeginInvoke(new EventHandler(delegate
             {
-                updateForeks();
-            }
+                Data = veri.GprsRequest(gelen);
+                updateEtiket();
 
-            if (!Program.KayanKap)
-            {
-                updateReklam();
-            }
+                if (!Program.KapalıKap)
+                {
+                    updateForeks();
+                }
+
+                if (!Program.KayanKap)
+                {
+                    updateReklam();
+                }
+            }));
         }
 
         private void timer1_Tick(object sender, EventArgs e)

@@ -100,6 +100,7 @@ namespace CyraRix
                     // text read from the port decode Turkish letters.
                     serialPort1 = new System.IO.Ports.SerialPort(veri._portName, 19200, System.IO.Ports.Parity.None, 8, System.IO.Ports.StopBits.One);
                     serialPort1.DataReceived += new System.IO.Ports.SerialDataReceivedEventHandler(serialPort1_DataReceived);
+                    components.Add(serialPort1);
                     // Program.ALIX turns off RTS flow control. Otherwise RequestToSend handshaking
                     // is used.
                     if (Program.ALIX)
@@ -149,11 +150,12 @@ namespace CyraRix
                     if (forexdata.CompareTo(Data[0]) != 0)
                     {
                         forexdata = Data[0];
-                        // The feed uses spaces between fields and dots for decimals. Every " 1.00"
-                        // becomes " ---" first, and then every dot becomes a comma. For example,
-                        // "X 1.00 Y 3.45" splits into "X", "---", "Y", "3,45". A "---" field
-                        // cannot be parsed, so it ends the update through the catch below.
-                        String[] parserforex = Data[0].Replace(" 1.00", " ---").Replace('.', ',').Split(' ');
+                        // The feed uses spaces between fields and dots for decimals. Every field
+                        // that is exactly "1.00" becomes "---" first, and then every dot becomes a
+                        // comma. For example, "X 1.00 Y 1.0045" splits into "X", "---", "Y",
+                        // "1,0045". A "---" field cannot be parsed, so it ends the update through
+                        // the catch below.
+                        String[] parserforex = System.Text.RegularExpressions.Regex.Replace(Data[0], @" 1\.00(?= |$)", " ---").Replace('.', ',').Split(' ');
                         // Program.GPRS chooses the field layout. One layout reads fields 16 to 33.
                         // The other reads fields 6 to 57 plus the regional block.
                         if (Program.GPRS)
@@ -624,6 +626,7 @@ namespace CyraRix
                             // this update until it is closed, so updateGorselReklam waits too.
                             AcilMesaj acilmesaj = new AcilMesaj(reklamdata);
                             acilmesaj.ShowDialog();
+                            acilmesaj.Dispose();
                         }
                         // Empty text still replaces reklamdata, but the queue is not cleared, so
                         // the previous announcement keeps scrolling.
@@ -673,25 +676,29 @@ namespace CyraRix
         }
 
         /// <summary>
-        /// SerialPort raises DataReceived on a worker thread. This is why the label updates go
-        /// through Control.Invoke.
+        /// SerialPort raises DataReceived on a worker thread. This is why the board, its queue
+        /// and its browser are updated through BeginInvoke.
         /// </summary>
         void serialPort1_DataReceived(object sender, System.IO.Ports.SerialDataReceivedEventArgs e)
         {
             // The 500 ms wait lets more of the incoming message reach the buffer. ReadExisting
             // returns only what is buffered at that moment.
             System.Threading.Thread.Sleep(500);
-            Data = veri.GprsRequest(serialPort1.ReadExisting());
-            updateEtiket();
-            if (!Program.KapalıKap)
+            String gelen = serialPort1.ReadExisting();
+            BeginInvoke(new EventHandler(delegate
             {
-                updateForeks();
-            }
-            if (!Program.KayanKap)
-            {
-                updateReklam();
-            }
-            updateGorselReklam();
+                Data = veri.GprsRequest(gelen);
+                updateEtiket();
+                if (!Program.KapalıKap)
+                {
+                    updateForeks();
+                }
+                if (!Program.KayanKap)
+                {
+                    updateReklam();
+                }
+                updateGorselReklam();
+            }));
         }
 
         private void timer1_Tick(object sender, EventArgs e)
