@@ -669,7 +669,7 @@ namespace CyraRix
             this.Text = "Dravano - Antalya";
             this.TopMost = true;
             this.WindowState = System.Windows.Forms.FormWindowState.Maximized;
-            this.Load += new System.EventHandler(this.AntalyaPano_Load);
+            this.Load += new System.EventHandler(this.ManisaKula2_Load);
             this.Resize += new System.EventHandler(this.Form2_Resize);
             this.tableLayoutPanel1.ResumeLayout(false);
             this.tableLayoutPanel1.PerformLayout();

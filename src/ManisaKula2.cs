@@ -582,11 +582,11 @@ namespace CyraRix
             Font fBig = new Font("Arial", 42, FontStyle.Bold);
             Font fMedium = new Font("Arial", 36, FontStyle.Bold);
             Font fPara = new Font("Arial", 42, FontStyle.Bold);
-            Font fPipi = new Font("Arial", 20, FontStyle.Bold);
+            Font fKur = new Font("Arial", 20, FontStyle.Bold);
             // Wider screens get a larger rate font, but the height cases below may override it.
             if (ekran.Bounds.Width > 1280)
             {
-                fPipi = new Font("Arial", 26, FontStyle.Bold);
+                fKur = new Font("Arial", 26, FontStyle.Bold);
             }
             Font fReklam = new Font("Arial", 48, FontStyle.Bold);
             #endregion
@@ -602,7 +602,7 @@ namespace CyraRix
                     fTitle = new Font("Arial", 40, FontStyle.Bold);
                     fBig = new Font("Arial", 28, FontStyle.Bold);
                     fMedium = new Font("Arial", 20, FontStyle.Bold);
-                    fPipi = new Font("Arial", 10, FontStyle.Bold);
+                    fKur = new Font("Arial", 10, FontStyle.Bold);
                     fReklam = new Font("Arial", 20, FontStyle.Bold);
 
                     break;
@@ -611,7 +611,7 @@ namespace CyraRix
                     fTitle = new Font("Arial", 45, FontStyle.Bold);
                     fBig = new Font("Arial", 38, FontStyle.Bold);
                     fMedium = new Font("Arial", 25, FontStyle.Bold);
-                    fPipi = new Font("Arial", 20, FontStyle.Bold);
+                    fKur = new Font("Arial", 20, FontStyle.Bold);
                     fReklam = new Font("Arial", 25, FontStyle.Bold);
                     break;
                 case 800:
@@ -619,7 +619,7 @@ namespace CyraRix
                     fTitle = new Font("Arial", 50, FontStyle.Bold);
                     fBig = new Font("Arial", 35, FontStyle.Bold);
                     fMedium = new Font("Arial", 23, FontStyle.Bold);
-                    fPipi = new Font("Arial", 16, FontStyle.Bold);
+                    fKur = new Font("Arial", 16, FontStyle.Bold);
                     // The pbOns and lblOns margins are copied to every arrow box and rate label at
                     // the end of this method.
                     pbOns.Margin = new Padding(0, 25, 0, 0);
@@ -630,7 +630,7 @@ namespace CyraRix
                     fTitle = new Font("Arial", 50, FontStyle.Bold);
                     fBig = new Font("Arial", 40, FontStyle.Bold);
                     fMedium = new Font("Arial", 32, FontStyle.Bold);
-                    fPipi = new Font("Arial", 22, FontStyle.Bold);
+                    fKur = new Font("Arial", 22, FontStyle.Bold);
                     fReklam = new Font("Arial", 38, FontStyle.Bold);
                     break;
                 case 1080:
@@ -640,7 +640,7 @@ namespace CyraRix
                     fBig = new Font("Arial", 50, FontStyle.Bold);
                     fMedium = new Font("Arial", 36, FontStyle.Bold);
                     fPara = new Font("Arial", 48, FontStyle.Bold);
-                    fPipi = new Font("Arial", 28, FontStyle.Bold);
+                    fKur = new Font("Arial", 28, FontStyle.Bold);
                     fReklam = new Font("Arial", 48, FontStyle.Bold);
                     break;
             }
@@ -665,12 +665,12 @@ namespace CyraRix
             lblTarih.Font = fMedium;
 
 
-            lblEuro.Font = fPipi;
-            lblHas.Font = fPipi;
-            lblOns.Font = fPipi;
-            lblUsdEuro.Font = fPipi;
-            lblUsd.Font = fPipi;
-            lblİab.Font = fPipi;
+            lblEuro.Font = fKur;
+            lblHas.Font = fKur;
+            lblOns.Font = fKur;
+            lblUsdEuro.Font = fKur;
+            lblUsd.Font = fKur;
+            lblİab.Font = fKur;
             lblReklam.Font = fReklam;
             // lblOns and pbOns act as templates: their margins are copied to the other rate labels
             // and arrow boxes.
@@ -752,7 +752,7 @@ namespace CyraRix
             this.Hide();
         }
 
-        private void AntalyaPano_Load(object sender, EventArgs e)
+        private void ManisaKula2_Load(object sender, EventArgs e)
         {
             if (!veri._Gprs)
             {
