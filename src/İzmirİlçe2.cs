@@ -82,7 +82,7 @@ namespace CyraRix
                     }
 
                 // Program.MusteriNo must hold at least 32 characters. It is shown as four groups
-                // of 8 joined by " - ". A shorter value throws here, and the catch at 97 then
+                // of 8 joined by " - ". A shorter value throws here, and the catch below then
                 // skips the timers, the serial port and the scrolling line.
                 lblMusteriNo.Text = Program.MusteriNo.Substring(0, 8) + " - " + Program.MusteriNo.Substring(8, 8) + " - " + Program.MusteriNo.Substring(16, 8) + " - " + Program.MusteriNo.Substring(24, 8);
 
@@ -188,7 +188,7 @@ namespace CyraRix
                             lblİAB.Invoke(new EventHandler(delegate
                             {
                                 // Only the label drops the token's last character. The value
-                                // stored at 150 is parsed from the whole token.
+                                // stored below is parsed from the whole token.
                                 lblİAB.Text = parserforex[33].Substring(0, parserforex[33].Length - 1);
                             }));
                        
@@ -196,7 +196,7 @@ namespace CyraRix
                             // zero. It stores every value and shows the neutral arrow for all of
                             // them. The stored fields are written only here, so later arrows
                             // compare against these baseline values, not the previous update.
-                            if (!(ons != 0 && has != 0 && usd != 0) || euro == 0)
+                            if (ons == 0 || has == 0 || usd == 0 || euro == 0)
                             {
                                 usd = Convert.ToDouble(parserforex[16]);
                                 euro = Convert.ToDouble(parserforex[19]);
@@ -307,59 +307,59 @@ namespace CyraRix
                                 // BolgeId * 90 + 144, or the update stops at the first missing
                                 // field. Replace(',', '.') turns the comma back into a dot for
                                 // display.
-                                lblBölge1.Text = parserforex[((Program.BolgeId) * 90) + 69].Replace(',','.');
+                                lblBölge1.Text = parserforex[Program.BolgeId * 90 + 69].Replace(',','.');
                             }));
 
                             lblBölge1S.Invoke(new EventHandler(delegate
                             {
-                                lblBölge1S.Text = parserforex[((Program.BolgeId) * 90) + 72].Replace(',', '.');
+                                lblBölge1S.Text = parserforex[Program.BolgeId * 90 + 72].Replace(',', '.');
                             }));
 
                             lblBölge2.Invoke(new EventHandler(delegate
                             {
                                 // These four fields lose their final character before display. The
                                 // other regional fields are shown whole.
-                                lblBölge2.Text = parserforex[((Program.BolgeId) * 90) + 78].Substring(0, parserforex[((Program.BolgeId)*90) + 78].Length - 1).Replace(',', '.');
+                                lblBölge2.Text = parserforex[Program.BolgeId * 90 + 78].Substring(0, parserforex[Program.BolgeId * 90 + 78].Length - 1).Replace(',', '.');
                             }));
 
                             lblBölge2S.Invoke(new EventHandler(delegate
                             {
-                                lblBölge2S.Text = parserforex[((Program.BolgeId) * 90) + 81].Substring(0, parserforex[((Program.BolgeId) * 90) + 81].Length - 1).Replace(',', '.');
+                                lblBölge2S.Text = parserforex[Program.BolgeId * 90 + 81].Substring(0, parserforex[Program.BolgeId * 90 + 81].Length - 1).Replace(',', '.');
                             }));
 
                             lblBölge3.Invoke(new EventHandler(delegate
                             {
-                                lblBölge3.Text = parserforex[((Program.BolgeId) * 90) + 87].Substring(0, parserforex[((Program.BolgeId) * 90) + 87].Length - 1).Replace(',', '.');
+                                lblBölge3.Text = parserforex[Program.BolgeId * 90 + 87].Substring(0, parserforex[Program.BolgeId * 90 + 87].Length - 1).Replace(',', '.');
                             }));
 
                             lblBölge3S.Invoke(new EventHandler(delegate
                             {
-                                lblBölge3S.Text = parserforex[((Program.BolgeId) * 90) + 90].Substring(0, parserforex[((Program.BolgeId) * 90) + 90].Length - 1).Replace(',', '.');
+                                lblBölge3S.Text = parserforex[Program.BolgeId * 90 + 90].Substring(0, parserforex[Program.BolgeId * 90 + 90].Length - 1).Replace(',', '.');
                             }));
 
                             lblBölge4.Invoke(new EventHandler(delegate
                             {
-                                lblBölge4.Text = parserforex[((Program.BolgeId) * 90) + 93].Replace(',', '.');
+                                lblBölge4.Text = parserforex[Program.BolgeId * 90 + 93].Replace(',', '.');
                             }));
 
                             lblBölge4S.Invoke(new EventHandler(delegate
                             {
-                                lblBölge4S.Text = parserforex[((Program.BolgeId) * 90) + 96].Replace(',', '.');
+                                lblBölge4S.Text = parserforex[Program.BolgeId * 90 + 96].Replace(',', '.');
                             }));
 
                             lblBölge5.Invoke(new EventHandler(delegate
                             {
-                                lblBölge5.Text = parserforex[((Program.BolgeId) * 90) + 99].Replace(',', '.');
+                                lblBölge5.Text = parserforex[Program.BolgeId * 90 + 99].Replace(',', '.');
                             }));
 
                             lblBölge5S.Invoke(new EventHandler(delegate
                             {
-                                lblBölge5S.Text = parserforex[((Program.BolgeId) * 90) + 102].Replace(',', '.');
+                                lblBölge5S.Text = parserforex[Program.BolgeId * 90 + 102].Replace(',', '.');
                             }));
 
                             lblBölge6.Invoke(new EventHandler(delegate
                             {
-                                lblBölge6.Text = parserforex[((Program.BolgeId) * 90) + 105].Replace(',', '.');
+                                lblBölge6.Text = parserforex[Program.BolgeId * 90 + 105].Replace(',', '.');
                             }));
 
                             lblBölge6S.Invoke(new EventHandler(delegate
@@ -367,67 +367,67 @@ namespace CyraRix
                                 // The offsets here do not follow label order: 6S reads 114, 7
                                 // reads 108, and 7S reads 126. Change them only together with the
                                 // feed layout.
-                                lblBölge6S.Text = parserforex[((Program.BolgeId) * 90) + 114].Replace(',', '.');
+                                lblBölge6S.Text = parserforex[Program.BolgeId * 90 + 114].Replace(',', '.');
                             }));
 
                             lblBölge7.Invoke(new EventHandler(delegate
                             {
-                                lblBölge7.Text = parserforex[((Program.BolgeId) * 90) + 108].Replace(',', '.');
+                                lblBölge7.Text = parserforex[Program.BolgeId * 90 + 108].Replace(',', '.');
                             }));
 
                             lblBölge7S.Invoke(new EventHandler(delegate
                             {
-                                lblBölge7S.Text = parserforex[((Program.BolgeId) * 90) + 126].Replace(',', '.');
+                                lblBölge7S.Text = parserforex[Program.BolgeId * 90 + 126].Replace(',', '.');
                             }));
 
                             lblBölge8.Invoke(new EventHandler(delegate
                             {
-                                lblBölge8.Text = parserforex[((Program.BolgeId) * 90) + 111].Replace(',', '.');
+                                lblBölge8.Text = parserforex[Program.BolgeId * 90 + 111].Replace(',', '.');
                             }));
 
                             lblBölge9.Invoke(new EventHandler(delegate
                             {
-                                lblBölge9.Text = parserforex[((Program.BolgeId) * 90) + 117].Replace(',', '.');
+                                lblBölge9.Text = parserforex[Program.BolgeId * 90 + 117].Replace(',', '.');
                             }));
 
                             lblBölge10.Invoke(new EventHandler(delegate
                             {
-                                lblBölge10.Text = parserforex[((Program.BolgeId) * 90) + 120].Replace(',', '.');
+                                lblBölge10.Text = parserforex[Program.BolgeId * 90 + 120].Replace(',', '.');
                             }));
 
                             lblBölge11.Invoke(new EventHandler(delegate
                             {
-                                lblBölge11.Text = parserforex[((Program.BolgeId) * 90) + 123].Replace(',', '.');
+                                lblBölge11.Text = parserforex[Program.BolgeId * 90 + 123].Replace(',', '.');
                             }));
 
                             lblBölge12.Invoke(new EventHandler(delegate
                             {
-                                lblBölge12.Text = parserforex[((Program.BolgeId) * 90) + 129].Replace(',', '.');
+                                lblBölge12.Text = parserforex[Program.BolgeId * 90 + 129].Replace(',', '.');
                             }));
 
                             lblBölge13.Invoke(new EventHandler(delegate
                             {
-                                lblBölge13.Text = parserforex[((Program.BolgeId) * 90) + 132].Replace(',', '.');
+                                lblBölge13.Text = parserforex[Program.BolgeId * 90 + 132].Replace(',', '.');
                             }));
 
                             lblBölge14.Invoke(new EventHandler(delegate
                             {
-                                lblBölge14.Text = parserforex[((Program.BolgeId) * 90) + 135].Replace(',', '.');
+                                lblBölge14.Text = parserforex[Program.BolgeId * 90 + 135].Replace(',', '.');
                             }));
 
                             lblBölge15.Invoke(new EventHandler(delegate
                             {
-                                lblBölge15.Text = parserforex[((Program.BolgeId) * 90) + 138].Replace(',', '.');
+                                lblBölge15.Text = parserforex[Program.BolgeId * 90 + 138].Replace(',', '.');
                             }));
 
                             lblBölge16.Invoke(new EventHandler(delegate
                             {
-                                lblBölge16.Text = parserforex[((Program.BolgeId) * 90) + 141].Replace(',', '.');
+                                lblBölge16.Text = parserforex[Program.BolgeId * 90 + 141].Replace(',', '.');
                             }));
 
                             lblBölge17.Invoke(new EventHandler(delegate
                             {
-                                lblBölge17.Text = parserforex[((Program.BolgeId) * 90) + 144].Replace(',', '.'); 
+                                lblBölge17.Text = parserforex[Program.BolgeId * 90 + 144].Replace(',', '.'); 
                             }));
 
                             lblUsd.Invoke(new EventHandler(delegate
@@ -459,7 +459,7 @@ namespace CyraRix
                                 lblİAB.Text = parserforex[57].Substring(0, parserforex[57].Length - 1);
                             }));
                        
-                            if (!(ons != 0 && has != 0 && usd != 0) || euro == 0)
+                            if (ons == 0 || has == 0 || usd == 0 || euro == 0)
                             {
                                 usd = Convert.ToDouble(parserforex[6]);
                                 euro = Convert.ToDouble(parserforex[15]);
