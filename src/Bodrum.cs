@@ -117,7 +117,7 @@ namespace CyraRix
                         // The string is stored before parsing, so if parsing throws, the same
                         // string is not retried until a different one arrives.
                         forexdata = Data[0];
-                        String[] DataForeks = (Data[0]).Replace('.', ',').Split(' ');
+                        String[] DataForeks = Data[0].Replace('.', ',').Split(' ');
                         // The two feeds use different field positions. With GPRS they are usd 16,
                         // euro 19, usd/euro 21, ons 23, has 25, last 33. Otherwise they are 6, 15,
                         // 21, 27, 33, 57.
@@ -323,7 +323,7 @@ namespace CyraRix
                 {
                     // Data[1] is '*'-separated and needs at least 50 fields, because index 49 is
                     // read.
-                    String[] DataEtiket = (Data[1]).Split('*');
+                    String[] DataEtiket = Data[1].Split('*');
                     // The last field is never parsed. Every other field must parse as a number, or
                     // the whole update falls into the catch before any label changes.
                     for (int i = 0; i < DataEtiket.Length - 1; i++)

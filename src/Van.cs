@@ -512,7 +512,7 @@ namespace CyraRix
             {
 
                 // "-999" leaves the current ad text in place.
-                if ((Data[2]).CompareTo("-999") != 0)
+                if (Data[2].CompareTo("-999") != 0)
                 {
                     // The comparison uses the text with the "<a>" marker removed, so the same
                     // message with and without the marker is not shown twice.
